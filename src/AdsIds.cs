@@ -1,0 +1,3 @@
+public static class AdsIds {
+	public static string game1 = "placeholder.game1";
+}

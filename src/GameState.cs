@@ -1,0 +1,1 @@
+public enum GameState { MENU, MAP, RATE, LOADING, STORE, SETTING, EXIT }

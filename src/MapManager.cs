@@ -1,0 +1,7 @@
+public class MapManager {
+	public int curMapIndex;
+
+	public void SetCurMapIndex (int index) {
+		curMapIndex = index;
+	}
+}
